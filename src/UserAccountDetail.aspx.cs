@@ -1,10 +1,7 @@
 using System;
 using System.Web;
-using System.Web.Security;
 using System.Web.UI;
-using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
-using System.Web.UI.WebControls.WebParts;
 using QuasaLia.WADAL.Users;
 
 public partial class AccountingApplication_UserAccountDetail : System.Web.UI.Page

@@ -1,0 +1,2 @@
+create table Users (UserID int);
+create table UserTransaction (UserID int, TransactionCategory, TransactionType);

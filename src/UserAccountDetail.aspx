@@ -1,0 +1,5 @@
+<%@ Page Language="C#" CodeFile="UserAccountDetail.aspx.cs" Inherits="AccountingApplication_UserAccountDetail" %>
+<form runat="server">
+<asp:GridView ID="gvUser" runat="server" />
+<asp:GridView ID="gvUserTransactions" runat="server" />
+</form>
