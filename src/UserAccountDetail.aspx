@@ -1,4 +1,4 @@
-<%@ Page Language="C#" CodeFile="UserAccountDetail.aspx.cs" Inherits="AccountingApplication_UserAccountDetail" %>
+<%@ Page CodeFile="UserAccountDetail.aspx.cs" Inherits="AccountingApplication_UserAccountDetail" %>
 <form runat="server">
 <asp:GridView ID="gvUser" runat="server" />
 <asp:GridView ID="gvUserTransactions" runat="server" />

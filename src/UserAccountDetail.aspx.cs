@@ -1,5 +1,6 @@
 using System;
 using System.Web;
+using System.Web.Security;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using QuasaLia.WADAL.Users;
@@ -11,7 +12,7 @@ public partial class AccountingApplication_UserAccountDetail : System.Web.UI.Pag
 
     protected void Page_Load(object sender, EventArgs e)
     {
-        if (!IsPostBack && Request["UserID"] != null)
+        if (!IsPostBack && int.TryParse(Request["UserID"], out _))
         {
             QuasaLia.WAModel.Users.User userModel = dalUser.GetModel(int.Parse(Request["UserID"]));
             this.BindTransactions(userModel.UserID);
